@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class start_droite : MonoBehaviour
+{
+    public void START()
+    {
+        UnityEngine.SceneManagement.SceneManager.LoadScene("droite1");
+    }
+}
