@@ -389,9 +389,10 @@ public class client : MonoBehaviour
 
 
         //connection du host avec l'ip du serveur
-        connectionId = NetworkTransport.Connect(HostId, SERVEUR_IP, PORT, 0, out error); //connecion du host au serveur
+        string serveur_ip = PlayerPrefs.GetString("serveur_ip", SERVEUR_IP);
+        connectionId = NetworkTransport.Connect(HostId, serveur_ip, PORT, 0, out error); //connecion du host au serveur
 
-        Debug.Log(string.Format("Connexion au serveur... {0}", SERVEUR_IP));
+        Debug.Log(string.Format("Connexion au serveur... {0}", serveur_ip));
 
         isStarted = true;
     }
@@ -617,15 +618,15 @@ public class client : MonoBehaviour
                 Debug.Log("UNEXPECTED NETOP");
                 break;
 
-            case NetOp.lancementexperience:
+            case NetOp.Lancementexperience:
                 Lancementexperience_test((Net_Lancementexperience)msg);
                 break;
 
-            case NetOp.lancementsortieveillevoisin:
+            case NetOp.Sortieveille:
                 Lancementsortieveillevoisin();
                 break;
 
-            case NetOp.disconnectedvoisin:
+            case NetOp.Deconnexionvoisin:
                 Debug.Log("Un voisin s'est déconnecté");
                 Attenteconnexion();
                 break;
