@@ -16,10 +16,10 @@ public class ReseauTests
         banc.Attendre(() => banc.Journal.Contains("Nous nous sommes déconnecté du serveur"));
         using var nouveau = Processus.Serveur();
         banc.Avancer(9);
-        Assert.Equal(0, nouveau.Compter("connectée"));
+        Assert.Equal(0, nouveau.Compter("connectée :"));
         banc.Avancer(1);
         banc.AssertMontre("video_player_principal=videoclip_connexion");
-        nouveau.AttendreLigne("connectée");
+        nouveau.AttendreLigne("connectée :");
 
         banc.Script<client>().Shutdown();
         nouveau.AttendreLigne("déconnectée");
