@@ -62,7 +62,7 @@ public class Banc : IDisposable
 
     public void AssertMontre(params string[] elements) => Assert.True(Montre(elements), lecteur.Ecran());
 
-    public void AssertCache(params string[] elements) => Assert.True(!elements.Intersect(lecteur.Ecran().Split(' ')).Any(), Journal);
+    public void AssertCache(params string[] elements) => Assert.True(!elements.Intersect(lecteur.Ecran().Split(' ')).Any(), lecteur.Ecran());
 
     public void Dispose() { NetworkTransport.Shutdown(); }
 }

@@ -6,7 +6,7 @@ public class ReseauTests
     [Fact]
     public void Connexion_puis_reconnexion_10_s_apres_la_perte_du_serveur_et_Shutdown()
     {
-        var serveur = Processus.Serveur();
+        using var serveur = Processus.Serveur();
         using var banc = new Banc("gauche1");
         banc.AssertMontre("video_player_principal=videoclip_connexion");
         banc.AssertCache("bouton_sortie_veille", "bouton_go_SUREFORM", "bouton_go_BACK");
