@@ -58,6 +58,13 @@ public class Banc : IDisposable
         }
     }
 
+    // Attend le n-ième Net_Lancementexperience reçu, puis la veille qu'il lance 0,5 s plus tard.
+    public void AttendreLancement(int fois = 1)
+    {
+        Attendre(() => Journal.Split("Message recu du type " + NetOp.Lancementexperience).Length > fois);
+        Avancer(0.5f);
+    }
+
     public bool Montre(params string[] elements) => !elements.Except(lecteur.Ecran().Split(' ')).Any();
 
     public void AssertMontre(params string[] elements) => Assert.True(Montre(elements), lecteur.Ecran());

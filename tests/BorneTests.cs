@@ -19,7 +19,7 @@ public class BorneTests : IClassFixture<ServeurPartage>
     {
         serveur.AttendreLigne("déconnectée", serveur.Compter("connectée :"));
         var banc = new Banc("gauche1", outils: outils, langue: langue);
-        banc.Attendre(() => banc.Montre("video_player_principal=videoclip_veille_left"));
+        banc.AttendreLancement();
         return banc;
     }
 

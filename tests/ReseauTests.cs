@@ -10,7 +10,8 @@ public class ReseauTests
         using var banc = new Banc("gauche1");
         banc.AssertMontre("video_player_principal=videoclip_connexion");
         banc.AssertCache("bouton_sortie_veille", "bouton_go_SUREFORM", "bouton_go_BACK");
-        banc.Attendre(() => banc.Montre("video_player_principal=videoclip_veille_left"));
+        banc.AttendreLancement();
+        banc.AssertMontre("video_player_principal=videoclip_veille_left");
 
         serveur.Dispose();
         banc.Attendre(() => banc.Journal.Contains("Nous nous sommes déconnecté du serveur"));
@@ -30,7 +31,8 @@ public class ReseauTests
     {
         using var serveur = Processus.Serveur();
         using var banc = new Banc("centre1", position: "center", outils: "bipolar");
-        banc.Attendre(() => banc.Montre("video_player_principal=videoclip_veille_center", "bouton_sortie_veille"));
+        banc.AttendreLancement();
+        banc.AssertMontre("video_player_principal=videoclip_veille_center", "bouton_sortie_veille");
         Assert.Equal("videoclip_seeproduct_bipolar", banc.Script<client>().video_player_principal_seeproduct.clip.name);
     }
 
@@ -40,7 +42,7 @@ public class ReseauTests
         using var serveur = Processus.Serveur();
         using var banc = new Banc("gauche1", outils: "vessel", langue: "dutch");
         using var voisin = Processus.Borne("droite1", "sureform", "english");
-        banc.Attendre(() => banc.Montre("video_player_principal=videoclip_veille_left"));
+        banc.AttendreLancement(2);
 
         voisin.Ecrire("Onclick_sortieveille");
         banc.Attendre(() => banc.Montre("video_player_principal=videoclip_voisin_clicked_vessel_DE"));
@@ -56,7 +58,7 @@ public class ReseauTests
         using var serveur = Processus.Serveur();
         using var banc = new Banc("droite1");
         using var voisin = Processus.Borne("gauche1", "vessel", "french");
-        banc.Attendre(() => banc.Montre("video_player_principal=videoclip_veille_left"));
+        banc.AttendreLancement(2);
 
         voisin.FermerEntree();
         banc.Attendre(() => banc.lecteur.scene.FirstOrDefault() is clientstandealone);
