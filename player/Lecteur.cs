@@ -69,6 +69,9 @@ public class Lecteur
         dernierEcran = ecran;
     }
 
+    // Les valeurs des champs publics des scripts : ce que l'inspecteur a rempli.
+    static IEnumerable<object> Valeurs(IEnumerable<MonoBehaviour> scripts) => scripts.SelectMany(s => s.GetType().GetFields(PUBLIC).Select(c => c.GetValue(s)));
+
     static MethodInfo Methode(MonoBehaviour script, string nom) => script.GetType().GetMethod(nom, TOUTES, Type.EmptyTypes);
 
     // Une touche : le nom d'une méthode publique d'un script (ou script.méthode), ou « slide N » pour le Slider de la scène.
@@ -77,7 +80,7 @@ public class Lecteur
         var mots = ligne.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
         if (mots.Length == 2 && mots[0] == "slide" && float.TryParse(mots[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float valeur))
         {
-            var slider = scene.SelectMany(s => s.GetType().GetFields(PUBLIC).Select(c => c.GetValue(s))).OfType<Slider>().FirstOrDefault();
+            var slider = Valeurs(scene).OfType<Slider>().FirstOrDefault();
             if (slider != null)
             {
                 slider.value = valeur;
@@ -105,7 +108,7 @@ public class Lecteur
     // Ce que montre l'écran : chaque VideoPlayer qui joue (player=clip), puis le nom de chaque GameObject actif.
     public string Ecran()
     {
-        var valeurs = Scripts.SelectMany(s => s.GetType().GetFields(PUBLIC).Select(c => c.GetValue(s))).ToList();
+        var valeurs = Valeurs(Scripts).ToList();
         var joue = valeurs.OfType<VideoPlayer>().Where(p => p.isPlaying).Select(p => p.name + "=" + p.clip.name);
         var actifs = valeurs.OfType<GameObject>().Where(o => o.activeSelf).Select(o => o.name);
         return string.Join(" ", new[] { "screen:" }.Concat(joue).Concat(actifs));

@@ -16,13 +16,9 @@ namespace UnityEngine.Networking
 
     public class ConnectionConfig
     {
-        readonly List<QosType> canaux = new List<QosType>();
+        byte canaux;
 
-        public byte AddChannel(QosType value)
-        {
-            canaux.Add(value);
-            return (byte)(canaux.Count - 1);
-        }
+        public byte AddChannel(QosType value) { return canaux++; }
     }
 
     public class HostTopology
