@@ -36,8 +36,8 @@ public class BorneTests : IClassFixture<ServeurPartage>
         banc.Avancer(14.9f);
         banc.AssertMontre("video_player_sliders=clip_slider_1_bipolar_FR");
         banc.Avancer(0.2f);
-        banc.AssertMontre("quad_player_principal", "video_player_principal=videoclip_voisin_clicked_vessel", "bouton_sortie_veille");
-        banc.AssertCache("quad_player_sliders", "bouton_go_SUREFORM");
+        banc.AssertMontre("quad_player_principal", "video_player_principal=videoclip_voisin_clicked_vessel_FR", "bouton_sortie_veille");
+        banc.AssertCache("quad_player_sliders", "bouton_go_SUREFORM", "bouton_go_slider_2_bipolar", "bouton_disclaimer", "bouton_go_BACK");
     }
 
     [Fact]
@@ -136,6 +136,11 @@ public class BorneTests : IClassFixture<ServeurPartage>
         banc.AssertCache("quad_player_sliders", "bouton_seeproduct_EN");
         banc.Toucher("go_last_position_seeproduct");
         banc.AssertMontre("video_player_sliders=clip_slider_2_vessel_EN", "quad_player_sliders");
+        banc.AssertCache("video_player_principal_seeproduct=videoclip_seeproduct_vessel", "bouton_sortie_seeproduct");
+
+        banc.Toucher("onclick_seeproduct");
+        banc.Avancer(15.1f);
+        banc.AssertMontre("bouton_sortie_veille");
         banc.AssertCache("video_player_principal_seeproduct=videoclip_seeproduct_vessel", "bouton_sortie_seeproduct");
     }
 

@@ -1,5 +1,18 @@
 // Borne en réseau (client.cs) face au stand-in du serveur : jobs 3 à 6.
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
+
+[Serializable]
+public class Intrus
+{
+    public static bool construit;
+
+    [OnDeserialized]
+    void Construit(StreamingContext contexte) { construit = true; }
+}
 
 public class ReseauTests
 {
@@ -34,6 +47,26 @@ public class ReseauTests
         banc.AttendreLancement();
         banc.AssertMontre("video_player_principal=videoclip_veille_center", "bouton_sortie_veille");
         Assert.Equal("videoclip_seeproduct_bipolar", banc.Script<client>().video_player_principal_seeproduct.clip.name);
+    }
+
+    [Fact]
+    public void Un_message_qui_n_est_pas_un_Net_est_refuse_sans_etre_construit()
+    {
+        var ecoute = new TcpListener(IPAddress.Loopback, 26000);
+        ecoute.Start();
+        using var banc = new Banc("gauche1");
+        using var serveur = ecoute.AcceptTcpClient();
+        ecoute.Stop();
+        foreach (object message in new object[] { new Intrus(), new Net_Lancementexperience() })
+        {
+            var donnees = new MemoryStream();
+            new BinaryFormatter().Serialize(donnees, message);
+            serveur.GetStream().Write(BitConverter.GetBytes((int)donnees.Length));
+            serveur.GetStream().Write(donnees.ToArray());
+        }
+        banc.AttendreLancement();
+        Assert.False(Intrus.construit);
+        banc.AssertMontre("video_player_principal=videoclip_veille_left");
     }
 
     [Fact]

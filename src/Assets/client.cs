@@ -444,6 +444,7 @@ public class client : MonoBehaviour
                 break;
             case NetworkEventType.DataEvent: //type d'event quand un message est reçu, que l'on va traduire pour unity
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new NetMsgBinder(); //seuls les messages Net_ sont lus
                 MemoryStream ms = new MemoryStream(recBuffer);
                 NetMsg msg = (NetMsg)formatter.Deserialize(ms);
 
@@ -1233,6 +1234,7 @@ public class client : MonoBehaviour
     {
 
         string outiveille = PlayerPrefs.GetString("outils");
+        string langueveille = PlayerPrefs.GetString("langue");
 
         //désactivation des boutons de retour
         bouton_go_SUREFORM.SetActive(false);
@@ -1252,20 +1254,53 @@ public class client : MonoBehaviour
         video_player_sliders.Stop();
         video_player_sliders.targetTexture.Release();
 
+        //arret de see the product, des boutons des sliders et des bulles
+        video_player_principal_seeproduct.Stop();
+        bouton_sortie_seeproduct.SetActive(false);
+        Desactivationboutonsslider();
+        Desactivationquadbullesvessel();
+        Desactivationquadbullessureform();
+        bouton_go_BACK.SetActive(false);
+        bouton_go_BACK_horssliders.SetActive(false);
+
 
         if (outiveille == "bipolar")
         {
             video_player_principal.clip = videoclip_voisin_clicked_bipolar;
+            if (langueveille == "french")
+            {
+                video_player_principal.clip = videoclip_voisin_clicked_bipolar_FR;
+            }
+            if (langueveille == "dutch")
+            {
+                video_player_principal.clip = videoclip_voisin_clicked_bipolar_DE;
+            }
         }
 
         if (outiveille == "vessel")
         {
             video_player_principal.clip = videoclip_voisin_clicked_vessel;
+            if (langueveille == "french")
+            {
+                video_player_principal.clip = videoclip_voisin_clicked_vessel_FR;
+            }
+            if (langueveille == "dutch")
+            {
+                video_player_principal.clip = videoclip_voisin_clicked_vessel_DE;
+            }
         }
 
         if (outiveille == "sureform")
         {
             video_player_principal.clip = videoclip_voisin_clicked_sureform;
+            if (langueveille == "french")
+            {
+                video_player_principal.clip = videoclip_voisin_clicked_sureform_FR;
+            }
+            if (langueveille == "dutch")
+            {
+                video_player_principal.clip = videoclip_voisin_clicked_sureform_DE;
+            }
         }
 
         video_player_principal.Play();
@@ -3500,7 +3535,7 @@ public class client : MonoBehaviour
         bouton_go_slider_2_vessel.SetActive(false); //desactiver le bouton d'aller à l'écran 2
         bouton_go_slider_3_vessel.SetActive(false); //desactiver le bouton d'aller à l'écran 3
         bouton_go_slider_4_vessel.SetActive(false); //desactiver le bouton d'aller à l'écran 4
-        bouton_go_slider_5_vessel.SetActive(true); //on active le bouton pour allez à l'écran 5
+        bouton_go_slider_5_vessel.SetActive(false); //desactiver le bouton d'aller à l'écran 5
         bouton_back_slider_1_vessel.SetActive(false); //desactiver le bouton d aller  à l'écran 1
         bouton_back_slider_2_vessel.SetActive(false); //desactiver le bouton d aller  à l'écran 2
         bouton_back_slider_3_vessel.SetActive(false); //desactiver le bouton d aller  à l'écran 3

@@ -38,7 +38,7 @@ while (true)
             foreach (int b in bornes) Envoyer(b, new Net_Lancementexperience { timestamp = DateTimeOffset.Now.ToUnixTimeMilliseconds() });
             break;
         case NetworkEventType.DataEvent:
-            var msg = (NetMsg)new BinaryFormatter().Deserialize(new MemoryStream(recu));
+            var msg = (NetMsg)new BinaryFormatter { Binder = new NetMsgBinder() }.Deserialize(new MemoryStream(recu));
             Console.WriteLine("borne " + borne + " : " + msg.GetType().Name);
             if (msg.OP == NetOp.Notificationvoisin || msg.OP == NetOp.Videoproduit)
             {
