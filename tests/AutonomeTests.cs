@@ -48,7 +48,12 @@ public class AutonomeTests
         banc.AssertMontre("quad_player_sliders");
         banc.Avancer(0.2f);
         banc.AssertMontre("video_player_principal=videoclip_voisin_clicked_bipolar_DE", "quad_player_principal", "bouton_sortie_veille");
-        banc.AssertCache("quad_player_sliders");
+        banc.AssertCache("quad_player_sliders", "bouton_go_SUREFORM", "bouton_go_VESSEL", "bouton_go_BIPOLAR");
+
+        banc.Toucher("Onclick_sortieveille", "onclick_seeproduct");
+        banc.Avancer(40.1f);
+        banc.AssertMontre("video_player_principal=videoclip_voisin_clicked_bipolar_DE", "bouton_sortie_veille");
+        banc.AssertCache("video_player_principal_seeproduct=videoclip_seeproduct_bipolar", "bouton_sortie_seeproduct");
 
         banc.Toucher("Onclick_sortieveille", "Onclick_go_BIPOLAR", "Onclick_go_PRODUCTVIDEO_bipolar");
         banc.AssertMontre("video_player_sliders=videoclip_productvideo_bipolar_DE", "bouton_close_productvideo_bipolar");

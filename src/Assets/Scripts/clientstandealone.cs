@@ -454,10 +454,15 @@ public class clientstandealone : MonoBehaviour
         video_player_sliders.targetTexture.Release();
 
         video_player_principal.Play();
+        video_player_principal_seeproduct.Stop();
         quad_player_sliders.SetActive(false);
         video_player_sliders.Stop();
         quad_player_principal.SetActive(true);
         bouton_sortie_veille.SetActive(true);
+        bouton_sortie_seeproduct.SetActive(false);
+        bouton_go_SUREFORM.SetActive(false);
+        bouton_go_VESSEL.SetActive(false);
+        bouton_go_BIPOLAR.SetActive(false);
 
         Desactivationboutonsslider();
 
@@ -2956,7 +2961,7 @@ public class clientstandealone : MonoBehaviour
         bouton_go_slider_2_vessel.SetActive(false);
         bouton_go_slider_3_vessel.SetActive(false);
         bouton_go_slider_4_vessel.SetActive(false);
-        bouton_go_slider_5_vessel.SetActive(true);
+        bouton_go_slider_5_vessel.SetActive(false);
         bouton_back_slider_1_vessel.SetActive(false);
         bouton_back_slider_2_vessel.SetActive(false);
         bouton_back_slider_3_vessel.SetActive(false);
