@@ -1233,9 +1233,6 @@ public class client : MonoBehaviour
     public void relancesortieveillevoisin()
     {
 
-        string outiveille = PlayerPrefs.GetString("outils");
-        string langueveille = PlayerPrefs.GetString("langue");
-
         //désactivation des boutons de retour
         bouton_go_SUREFORM.SetActive(false);
         bouton_go_VESSEL.SetActive(false);
@@ -1264,46 +1261,8 @@ public class client : MonoBehaviour
         bouton_go_BACK_horssliders.SetActive(false);
 
 
-        if (outiveille == "bipolar")
-        {
-            video_player_principal.clip = videoclip_voisin_clicked_bipolar;
-            if (langueveille == "french")
-            {
-                video_player_principal.clip = videoclip_voisin_clicked_bipolar_FR;
-            }
-            if (langueveille == "dutch")
-            {
-                video_player_principal.clip = videoclip_voisin_clicked_bipolar_DE;
-            }
-        }
-
-        if (outiveille == "vessel")
-        {
-            video_player_principal.clip = videoclip_voisin_clicked_vessel;
-            if (langueveille == "french")
-            {
-                video_player_principal.clip = videoclip_voisin_clicked_vessel_FR;
-            }
-            if (langueveille == "dutch")
-            {
-                video_player_principal.clip = videoclip_voisin_clicked_vessel_DE;
-            }
-        }
-
-        if (outiveille == "sureform")
-        {
-            video_player_principal.clip = videoclip_voisin_clicked_sureform;
-            if (langueveille == "french")
-            {
-                video_player_principal.clip = videoclip_voisin_clicked_sureform_FR;
-            }
-            if (langueveille == "dutch")
-            {
-                video_player_principal.clip = videoclip_voisin_clicked_sureform_DE;
-            }
-        }
-
-        video_player_principal.Play();
+        //video du voisin dans l'outil et la langue de la borne
+        Lancementsortieveillevoisin();
 
         //bouton sortie de veille
         bouton_sortie_veille.SetActive(true);
